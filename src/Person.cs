@@ -1,0 +1,75 @@
+using System;
+
+namespace GarnoNo
+{
+	
+	/// <summary>
+	/// Description of Person.
+	/// </summary>	
+		class Person{
+		
+		  private bool isChecked;
+		  private String firstName; 
+		  private String lastName;
+		  private int age;
+		  /// <summary>
+		  /// Coded as 1 or 2 in the sample data.
+		  /// </summary>
+		  private int gender;
+		  private String depmnt;
+		  
+		  public void setIsChecked(bool value){
+			  isChecked = value;
+		  }
+		  
+		  public void setFirstName(String name) {
+		    firstName = name;
+		  }
+		  public void setLastName(String name) {
+		    lastName = name;
+		  }
+		  public void setAge(int age) {
+		    this.age = age;
+		  }
+		  public void setGender(int gender) {
+		    this.gender = gender;
+		  }
+		  public void setDep(String dep) {
+		    depmnt = dep;
+		  }
+		  public bool getIsChecked(){
+			  return isChecked;
+		  }
+		  public String getFirstName() {
+		    return firstName;
+		  }
+		  public String getLastName() {
+		    return lastName;
+		  }
+		  public int getAge() {
+		    return age;
+		  }
+		  public int getGender() {
+		    return gender;
+		  }
+		  public String getDptmt() {
+		    return depmnt;
+		  }
+		  /// <summary>
+		  /// Builds e.g. "Mary Bach (female, 26) Sales"; a gender other than 1 or 2 leaves out the
+		  /// gender word, giving "Mary Bach (26) Sales".
+		  /// </summary>
+		  public String getPerson() {
+		    String result = firstName + " " + lastName;
+	    	result = result + " (";
+		    int one =1;
+		    int two =2;
+		    if(gender == one)
+		      result = result + "male, ";
+		    else if(gender == two)
+		      result = result + "female, ";
+		    result = result + age.ToString() + ") " + depmnt;
+		    return result;
+		  }
+		}
+		}
