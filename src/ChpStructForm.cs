@@ -36,31 +36,31 @@ namespace GarnoNo
 					this.chptitle = "Ranorex Studio Fundamentals";
 					// FromFile throws if the file is missing, so the images folder must sit beside
 					// the executable.
-					this.picBoxStructure.Image = System.Drawing.Image.FromFile(Application.StartupPath + @"\images\chapter01.png");
+					this.picBoxStructure.Image = System.Drawing.Image.FromFile(Application.StartupPath + "/images/chapter01.png");
 					break;
 				case 1:
 					this.chptitle = "Ranorex Studio Advanced";
-					this.picBoxStructure.Image = System.Drawing.Image.FromFile(Application.StartupPath + @"\images\chapter02.png");
+					this.picBoxStructure.Image = System.Drawing.Image.FromFile(Application.StartupPath + "/images/chapter02.png");
 					break;
 				case 2:
 					this.chptitle = "Ranorex Studio Expert";
-					this.picBoxStructure.Image = System.Drawing.Image.FromFile(Application.StartupPath + @"\images\chapter03.png");
+					this.picBoxStructure.Image = System.Drawing.Image.FromFile(Application.StartupPath + "/images/chapter03.png");
 					break;
 				case 3:
 					this.chptitle = "Web and Mobile Testing";
-					this.picBoxStructure.Image = System.Drawing.Image.FromFile(Application.StartupPath + @"\images\chapter04.png");
+					this.picBoxStructure.Image = System.Drawing.Image.FromFile(Application.StartupPath + "/images/chapter04.png");
 					break;
 				case 4:
 					this.chptitle = "Interfaces and Connectivity";
-					this.picBoxStructure.Image = System.Drawing.Image.FromFile(Application.StartupPath + @"\images\chapter05.png");
+					this.picBoxStructure.Image = System.Drawing.Image.FromFile(Application.StartupPath + "/images/chapter05.png");
 					break;
 				case 5:
 					this.chptitle = "Ranorex Studio System Details";
-					this.picBoxStructure.Image = System.Drawing.Image.FromFile(Application.StartupPath + @"\images\chapter06.png");
+					this.picBoxStructure.Image = System.Drawing.Image.FromFile(Application.StartupPath + "/images/chapter06.png");
 					break;
 				case 6:
 					this.chptitle = "Hands-on Application Topics";
-					this.picBoxStructure.Image = System.Drawing.Image.FromFile(Application.StartupPath + @"\images\chapter07.png");
+					this.picBoxStructure.Image = System.Drawing.Image.FromFile(Application.StartupPath + "/images/chapter07.png");
 					break;
 			}			
 			// Any number outside 0–6 leaves chptitle null and no image, so the default "Topics of
