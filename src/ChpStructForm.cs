@@ -86,6 +86,10 @@ namespace GarnoNo
 			{
 				components.Dispose();
 			}
+			if (disposing && (picBoxStructure.Image != null))
+			{
+				picBoxStructure.Image.Dispose();
+			}
 			base.Dispose(disposing);
 		}
 		private void InitializeComponent()
