@@ -62,11 +62,9 @@ namespace GarnoNo
 		  public String getPerson() {
 		    String result = firstName + " " + lastName;
 	    	result = result + " (";
-		    int one =1;
-		    int two =2;
-		    if(gender == one)
+		    if(gender == 1)
 		      result = result + "male, ";
-		    else if(gender == two)
+		    else if(gender == 2)
 		      result = result + "female, ";
 		    result = result + age.ToString() + ") " + depmnt;
 		    return result;
