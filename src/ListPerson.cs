@@ -73,8 +73,8 @@ namespace GarnoNo
 		    if (persons[index].getGender() == 1) return "male";
 		    else return "female";
 		  }
-		  public String getPersonDeptm(int index) {
-		    return persons[index].getDptmt();
+		  public String getPersonDepartment(int index) {
+		    return persons[index].getDepartment();
 		  }
 
 		}

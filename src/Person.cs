@@ -16,7 +16,7 @@ namespace GarnoNo
 		  /// Coded as 1 or 2 in the sample data.
 		  /// </summary>
 		  private int gender;
-		  private String depmnt;
+		  private String department;
 		  
 		  public void setIsChecked(bool value){
 			  isChecked = value;
@@ -35,7 +35,7 @@ namespace GarnoNo
 		    this.gender = gender;
 		  }
 		  public void setDep(String dep) {
-		    depmnt = dep;
+		    department = dep;
 		  }
 		  public bool getIsChecked(){
 			  return isChecked;
@@ -52,8 +52,8 @@ namespace GarnoNo
 		  public int getGender() {
 		    return gender;
 		  }
-		  public String getDptmt() {
-		    return depmnt;
+		  public String getDepartment() {
+		    return department;
 		  }
 		  /// <summary>
 		  /// Builds e.g. "Mary Bach (female, 26) Sales"; a gender other than 1 or 2 leaves out the
@@ -66,7 +66,7 @@ namespace GarnoNo
 		      result = result + "male, ";
 		    else if(gender == 2)
 		      result = result + "female, ";
-		    result = result + age.ToString() + ") " + depmnt;
+		    result = result + age.ToString() + ") " + department;
 		    return result;
 		  }
 		}

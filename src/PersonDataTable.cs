@@ -32,7 +32,7 @@ namespace GarnoNo
 		public void addRows(){
 			int noOfRows = myPersonList.getNumberOfPersons();
 			for(int x=0;x<noOfRows;x++){
-				dt.Rows.Add(new object[] {myPersonList.getPersonIsChecked(x), myPersonList.getPersonFirstName(x), myPersonList.getPersonLastName(x), myPersonList.getPersonAge(x), myPersonList.getPersonGenderString(x),myPersonList.getPersonDeptm(x)});
+				dt.Rows.Add(new object[] {myPersonList.getPersonIsChecked(x), myPersonList.getPersonFirstName(x), myPersonList.getPersonLastName(x), myPersonList.getPersonAge(x), myPersonList.getPersonGenderString(x),myPersonList.getPersonDepartment(x)});
 			}
 		}
 		/// <summary>
@@ -44,7 +44,7 @@ namespace GarnoNo
 			int noOfRows = myPersonList.getNumberOfPersons();
 			shufflePersonList();
 			for(int x=0;x<noOfRows;x++){
-				dt.Rows.Add(new object[] {myPersonList.getPersonIsChecked(x), myPersonList.getPersonFirstName(x), myPersonList.getPersonLastName(x), myPersonList.getPersonAge(x), myPersonList.getPersonGenderString(x),myPersonList.getPersonDeptm(x)});
+				dt.Rows.Add(new object[] {myPersonList.getPersonIsChecked(x), myPersonList.getPersonFirstName(x), myPersonList.getPersonLastName(x), myPersonList.getPersonAge(x), myPersonList.getPersonGenderString(x),myPersonList.getPersonDepartment(x)});
 			}
 		}
 		/// <summary>
@@ -79,7 +79,7 @@ namespace GarnoNo
 				randomIndex = randam.Next(listCount);
 				myShuffeledListPerson.addPerson(myPersonList.getPersonIsChecked(randomIndex),myPersonList.getPersonFirstName(randomIndex),
 				                                      myPersonList.getPersonLastName(randomIndex),myPersonList.getPersonGender(randomIndex),
-				                                      myPersonList.getPersonAge(randomIndex), myPersonList.getPersonDeptm(randomIndex));
+				                                      myPersonList.getPersonAge(randomIndex), myPersonList.getPersonDepartment(randomIndex));
 				myPersonList.deletePerson(randomIndex);
 				listCount--;
 			}
