@@ -70,20 +70,20 @@ namespace GarnoNo
 		/// person appears exactly once, tick state included.
 		/// </summary>
 		public void shufflePersonList(){
-			ListPerson myShuffeledListPerson = new ListPerson();
+			ListPerson myShuffledListPerson = new ListPerson();
 			int randomIndex;
-			Random randam = new Random();
+			Random random = new Random();
 			int listCount = myPersonList.getNumberOfPersons();
 			while (listCount > 0) {
 				// Returns 0 to listCount-1, always a valid index into the shrinking list.
-				randomIndex = randam.Next(listCount);
-				myShuffeledListPerson.addPerson(myPersonList.getPersonIsChecked(randomIndex),myPersonList.getPersonFirstName(randomIndex),
+				randomIndex = random.Next(listCount);
+				myShuffledListPerson.addPerson(myPersonList.getPersonIsChecked(randomIndex),myPersonList.getPersonFirstName(randomIndex),
 				                                      myPersonList.getPersonLastName(randomIndex),myPersonList.getPersonGender(randomIndex),
 				                                      myPersonList.getPersonAge(randomIndex), myPersonList.getPersonDepartment(randomIndex));
 				myPersonList.deletePerson(randomIndex);
 				listCount--;
 			}
-			myPersonList = myShuffeledListPerson;							
+			myPersonList = myShuffledListPerson;							
 		}
 	}
 }
